@@ -20,13 +20,12 @@ namespace ExampleLibraryToTest.Tests
         }
 
         /// <summary>
-        /// Runs show, reads the text of the box it opens and closes the box; null when no box opened
-        /// within five seconds.
+        /// Runs show, reads the text of the box it opens and closes the box; null when show returns
+        /// without opening one.
         /// </summary>
         static string ShownText(Action show)
         {
             string text = null;
-            int ticks = 0;
             using (Timer timer = new Timer { Interval = 100 })
             {
                 // A Windows Forms timer started on this thread ticks inside the box's modal loop.
@@ -38,9 +37,6 @@ namespace ExampleLibraryToTest.Tests
                         // Mono keeps a message box's text in this private field.
                         text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
                         box.Close();
-                    }
-                    if (text != null || ++ticks >= 50)
-                    {
                         timer.Stop();
                     }
                 };
